@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace B2BAdmin.Models
+{
+    [Table("InFormo_KomitentCene")]
+    public partial class InFormo_KomitentCene
+    {
+        /// <summary>
+        /// KomSifra alone is the key although a row also carries RobaSifra, so rows for the same
+        /// KomSifra share one key.
+        /// </summary>
+        [Key]
+        public string KomSifra { get; set; }
+
+        public string RobaSifra { get; set; }
+        public string RobaSifraKodKom { get; set; }
+        public string RobaNaziv { get; set; }
+        public string RobaNazivKodKom { get; set; }
+        /// <summary>
+        /// Prices and rebates here are strings and must be parsed before any calculation.
+        /// </summary>
+        public string Cena { get; set; }
+        public string CenaBodovi { get; set; }
+        public DateTime? OdDatuma { get; set; }
+        public string GrupaSifra { get; set; }
+        public string GrupaNaziv { get; set; }
+        public long? DanaValute { get; set; }
+        public string RabatOsnovni { get; set; }
+        public string RabatAkcijski { get; set; }
+        public string CenaSaRabatom { get; set; }
+    }
+}
