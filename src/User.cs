@@ -47,6 +47,7 @@ namespace B2BAdmin.Models
         [JsonIgnore]
         public virtual ICollection<ClientUser> ClientUsers { get; set; }
 
+        [ForeignKey("user_uid")]
         public virtual ICollection<Notification> Notifications { get; set; }
 
         [JsonIgnore]

@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using B2BAdmin.Models;
+using Microsoft.EntityFrameworkCore;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace B2BAdmin.Models.Tests
+{
+    public class AdminContextTests
+    {
+        [Fact]
+        public void Client_ReadsBackItsAddresses_AndItsJsonLeavesThemOut()
+        {
+            using var database = new TestDatabase();
+            var user = new User { uid = Guid.NewGuid(), Name = "Ana" };
+            var client = new Client
+            {
+                uid = Guid.NewGuid(),
+                name = "Acme",
+                ClientDirections = new List<ClientDirrection>
+                {
+                    new ClientDirrection { uid = Guid.NewGuid(), dirrection_type = "1", street = "Dock", street_number = "12" },
+                    new ClientDirrection { uid = Guid.NewGuid(), dirrection_type = "0", street = "Main", street_number = "5" },
+                },
+                ClientUsers = new List<ClientUser> { new ClientUser { uid = Guid.NewGuid(), User = user } },
+            };
+            using (var db = database.NewContext())
+            {
+                db.Add(client);
+                db.SaveChanges();
+            }
+
+            using (var db = database.NewContext())
+            {
+                var saved = db.Set<Client>().Include(c => c.ClientDirections).Include(c => c.ClientUsers).Single();
+                Assert.Equal(2, saved.ClientDirections.Count);
+                Assert.Single(saved.ClientUsers);
+                Assert.Equal("Main 5", saved.BillAddress);
+
+                var json = JObject.Parse(JsonConvert.SerializeObject(saved));
+                Assert.Equal("Acme", (string)json["name"]);
+                Assert.Equal("Main 5", (string)json["BillAddress"]);
+                Assert.Null(json.Property("ClientDirections"));
+                Assert.Null(json.Property("ClientUsers"));
+            }
+        }
+
+        [Fact]
+        public void Document_ReadsItsStateThroughClientTypeAndState_AndItsLines()
+        {
+            using var database = new TestDatabase();
+            var clientUid = Guid.NewGuid();
+            var documentUid = Guid.NewGuid();
+            using (var db = database.NewContext())
+            {
+                db.Add(new Client { uid = clientUid, name = "Acme" });
+                // Same client and type, other state code: must not be the document's state.
+                db.Add(new DocumentDocumentState
+                {
+                    uid = Guid.NewGuid(), client_uid = clientUid, document_type = 1, document_state = 1,
+                    DocumentState = new DocumentState { uid = Guid.NewGuid(), client_uid = clientUid, name = "Draft" },
+                });
+                db.Add(new DocumentDocumentState
+                {
+                    uid = Guid.NewGuid(), client_uid = clientUid, document_type = 1, document_state = 2,
+                    DocumentState = new DocumentState { uid = Guid.NewGuid(), client_uid = clientUid, name = "Ordered" },
+                });
+                db.Add(new Document
+                {
+                    uid = documentUid, client_uid = clientUid, document_client_uid = clientUid, type = 1, document_state = 2,
+                    Currency = new Currency { uid = Guid.NewGuid(), client_uid = clientUid, iso = "EUR" },
+                    DocumentItems = new List<DocumentItem>
+                    {
+                        new DocumentItem { uid = Guid.NewGuid(), line_number = 1, name = "Book", discount_percentage = 12.5m },
+                        new DocumentItem { uid = Guid.NewGuid(), line_number = 2, name = "Shipping" },
+                    },
+                });
+                db.SaveChanges();
+            }
+
+            using (var db = database.NewContext())
+            {
+                var document = db.Set<Document>()
+                    .Include(d => d.DocumentDocumentState).ThenInclude(s => s.DocumentState)
+                    .Include(d => d.DocumentItems)
+                    .Single();
+                Assert.Equal(2, document.DocumentDocumentState.document_state);
+                Assert.Equal("Ordered", document.DocumentDocumentState.DocumentState.name);
+                Assert.Equal(new[] { "Book", "Shipping" }, document.DocumentItems.OrderBy(i => i.line_number).Select(i => i.name));
+
+                var returnQty = db.Database
+                    .SqlQueryRaw<decimal>("SELECT return_qty AS Value FROM fce_document_item WHERE line_number = {0}", 1)
+                    .ToList();
+                Assert.Equal(new[] { 12.5m }, returnQty);
+            }
+        }
+
+        [Fact]
+        public void Comments_LoadTheirParentAndReplies()
+        {
+            using var database = new TestDatabase();
+            var user = new User { uid = Guid.NewGuid(), Name = "Ana" };
+            var type = new ClientCommentType { uid = Guid.NewGuid(), name = "Note" };
+            var top = new ClientComment { uid = Guid.NewGuid(), comment = "Question", User = user, CommentType = type };
+            var reply = new ClientComment { uid = Guid.NewGuid(), comment = "Answer", User = user, CommentType = type, ParentComment = top };
+            using (var db = database.NewContext())
+            {
+                db.AddRange(top, reply);
+                db.SaveChanges();
+            }
+
+            using (var db = database.NewContext())
+            {
+                var savedReply = db.Set<ClientComment>().Include(c => c.ParentComment).Single(c => c.uid == reply.uid);
+                Assert.Equal("Question", savedReply.ParentComment.comment);
+                Assert.False(savedReply.IsTopLevelMessage);
+            }
+            using (var db = database.NewContext())
+            {
+                var savedTop = db.Set<ClientComment>().Include(c => c.Replies).Single(c => c.uid == top.uid);
+                Assert.True(savedTop.IsTopLevelMessage);
+                Assert.Equal("Answer", Assert.Single(savedTop.Replies).comment);
+            }
+        }
+
+        [Fact]
+        public void Notifications_LoadThroughUserUid_AndNotificationLiveReadsTheSameRow()
+        {
+            using var database = new TestDatabase();
+            var userUid = Guid.NewGuid();
+            var notificationUid = Guid.NewGuid();
+            using (var db = database.NewContext())
+            {
+                db.Add(new User { uid = Guid.NewGuid(), Name = "Other" });
+                db.Add(new User
+                {
+                    uid = userUid, Name = "Ana",
+                    Notifications = new List<Notification>
+                    {
+                        new Notification { uid = notificationUid, message = "Shipped", subject = "Order" },
+                    },
+                });
+                db.SaveChanges();
+            }
+
+            using (var db = database.NewContext())
+            {
+                var user = db.Set<User>().Include(u => u.Notifications).Single(u => u.uid == userUid);
+                var notification = Assert.Single(user.Notifications);
+                Assert.Equal(userUid, notification.user_uid);
+            }
+
+            var liveOptions = new DbContextOptionsBuilder<NotificationLiveContext>().UseSqlite(database.Connection).Options;
+            using (var live = new NotificationLiveContext(liveOptions))
+            {
+                var row = live.Set<NotificationLive>().Single();
+                Assert.Equal(notificationUid, row.uid);
+                Assert.Equal(userUid, row.user_uid);
+                Assert.Equal("Shipped", row.message);
+            }
+        }
+
+        [Fact]
+        public void UserInTwoRoles_IsStoredAndReadBackWithEachRole()
+        {
+            using var database = new TestDatabase();
+            var userId = Guid.NewGuid();
+            var admin = new AspnetRoles { RoleId = Guid.NewGuid() };
+            var seller = new AspnetRoles { RoleId = Guid.NewGuid() };
+            using (var db = database.NewContext())
+            {
+                db.AddRange(
+                    new AspnetUsersInRoles { UserId = userId, Role = admin },
+                    new AspnetUsersInRoles { UserId = userId, Role = seller });
+                db.SaveChanges();
+            }
+
+            using (var db = database.NewContext())
+            {
+                var roles = db.Set<AspnetUsersInRoles>().Include(r => r.Role).Where(r => r.UserId == userId).ToList();
+                Assert.Equal(
+                    new[] { admin.RoleId, seller.RoleId }.OrderBy(id => id),
+                    roles.Select(r => r.Role.RoleId).OrderBy(id => id));
+            }
+        }
+
+        [Fact]
+        public void SqlServerCreateScript_HasTheConfiguredKeysAndNoInventedColumns()
+        {
+            var options = new DbContextOptionsBuilder<AdminContext>().UseSqlServer("Server=none;Database=none").Options;
+            using var db = new AdminContext(options);
+            var script = db.Database.GenerateCreateScript();
+
+            Assert.Contains("CONSTRAINT [PK_aspnet_UsersInRoles] PRIMARY KEY ([UserId], [RoleId])", script);
+            Assert.Contains("[value] sql_variant", script);
+            Assert.Contains("CREATE TABLE [ADMIN].[DailySales]", script);
+            Assert.DoesNotContain("DocumentDocumentStateuid", script);
+            Assert.DoesNotContain("Useruid", script);
+        }
+    }
+}
