@@ -54,7 +54,7 @@ using (var db = new SqliteAdminContext(options))
         .Include(g => g.SalesItem)
         .Include(g => g.SalesItemGroup).ThenInclude(g => g.ParentSalesItemGroup).ThenInclude(g => g.ParentSalesItemGroup)
         .Single();
-    Console.WriteLine($"Item {group.SalesItem.name} in {group.SalesItemGroup.FullPath}");
+    Console.WriteLine($"Item {group.SalesItem.name} in {group.FullGroupPath}");
 
     var document = db.Set<Document>()
         .Include(d => d.DocumentDocumentState).ThenInclude(s => s.DocumentState)

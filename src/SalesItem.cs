@@ -63,12 +63,12 @@ namespace B2BAdmin.Models
         }
 
         /// <summary>
-        /// The base hash code differs per instance, so two equal items with the same uid can hash
-        /// differently and be treated as distinct in hash-based collections.
+        /// Hashes the uid, as Equals compares it, so equal items hash alike in hash-based
+        /// collections.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return uid.GetHashCode();
         }
         /// <summary>
         /// These names have no NotMapped attribute, so they map to columns of the same names.

@@ -33,17 +33,7 @@ namespace B2BAdmin.Models
         {
             get
             {
-                var result = "";
-
-                var siGroup = this.SalesItemGroup;
-
-                while (siGroup.sales_item_group_uid != null)
-                {
-                    result += siGroup.name;
-                    siGroup = siGroup.ParentSalesItemGroup;
-                }
-
-                return "";
+                return this.SalesItemGroup.FullPath;
             }
         }
     }

@@ -99,6 +99,30 @@ namespace B2BAdmin.Models.Tests
         }
 
         [Fact]
+        public void SalesItem_ReadsBackItsGroupPath()
+        {
+            using var database = new TestDatabase();
+            var books = new SalesItemGroup { uid = Guid.NewGuid(), name = "Books" };
+            var fiction = new SalesItemGroup { uid = Guid.NewGuid(), name = "Fiction", ParentSalesItemGroup = books };
+            var novels = new SalesItemGroup { uid = Guid.NewGuid(), name = "Novels", ParentSalesItemGroup = fiction };
+            var item = new SalesItem { uid = Guid.NewGuid(), name = "A novel" };
+            using (var db = database.NewContext())
+            {
+                db.Add(new SalesItemSalesItemGroup { uid = Guid.NewGuid(), SalesItem = item, SalesItemGroup = novels });
+                db.SaveChanges();
+            }
+
+            using (var db = database.NewContext())
+            {
+                var saved = db.Set<SalesItem>()
+                    .Include(i => i.Groups).ThenInclude(g => g.SalesItemGroup)
+                    .ThenInclude(g => g.ParentSalesItemGroup).ThenInclude(g => g.ParentSalesItemGroup)
+                    .Single();
+                Assert.Equal("Books / Fiction / Novels", Assert.Single(saved.Groups).FullGroupPath);
+            }
+        }
+
+        [Fact]
         public void Comments_LoadTheirParentAndReplies()
         {
             using var database = new TestDatabase();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using B2BAdmin.Models;
 using Xunit;
 
@@ -52,6 +53,19 @@ namespace B2BAdmin.Models.Tests
         {
             Assert.True(new ClientComment().IsTopLevelMessage);
             Assert.False(new ClientComment { client_comment_uid = Guid.NewGuid() }.IsTopLevelMessage);
+        }
+
+        [Fact]
+        public void SalesItems_WithTheSameUid_AreOneInHashedCollections()
+        {
+            var uid = Guid.NewGuid();
+            var same = new[] { new SalesItem { uid = uid, name = "First" }, new SalesItem { uid = uid, name = "Second" } };
+            Assert.Single(same.Distinct());
+            Assert.Single(new HashSet<SalesItem>(same));
+
+            var different = new[] { new SalesItem { uid = Guid.NewGuid() }, new SalesItem { uid = Guid.NewGuid() } };
+            Assert.Equal(2, different.Distinct().Count());
+            Assert.Equal(2, new HashSet<SalesItem>(different).Count);
         }
     }
 }
