@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -8,12 +9,12 @@ namespace B2BAdmin.Models
     /// Price list imported from the external accounting system and read only here.
     /// </summary>
     [Table("Calculus_CenovnikArtUsl")]
+    [PrimaryKey(nameof(PriceListIdentifier), nameof(ItemIdentifier))]
     public class Calculus_CenovnikArtUsl
     {
         /// <summary>
-        /// Declared as the entity key, so rows are identified by this value alone.
+        /// The key is the price list with the item, so a price list holds one row per item.
         /// </summary>
-        [Key]
         public string PriceListIdentifier { get; set; }
         public string ItemIdentifier { get; set; }
         public string ItemName { get; set; }

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -7,12 +8,13 @@ namespace B2BAdmin.Models
     /// Client-to-group assignments imported from the external accounting system.
     /// </summary>
     [Table("Calculus_GrupeKomitenta")]
+    [PrimaryKey(nameof(ClientIdentifier), nameof(GroupType), nameof(GroupIdentifier))]
     public class Calculus_GrupeKomitenta
     {
         /// <summary>
-        /// Declared as the entity key.
+        /// The key is the client with the group type and group, so a client can be in several
+        /// groups.
         /// </summary>
-        [Key]
         public string ClientIdentifier { get; set; }
         public string ClientName { get; set; }
         public string GroupIdentifier { get; set; }

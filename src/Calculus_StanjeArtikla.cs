@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -7,12 +8,12 @@ namespace B2BAdmin.Models
     /// Stock per warehouse, imported from the external accounting system.
     /// </summary>
     [Table("Calculus_StanjeArtikla")]
+    [PrimaryKey(nameof(WarehouseIdentifier), nameof(ItemIdentifier))]
     public class Calculus_StanjeArtikla
     {
         /// <summary>
-        /// Declared as the entity key.
+        /// The key is the warehouse with the item, so a warehouse holds one row per item.
         /// </summary>
-        [Key]
         public string WarehouseIdentifier { get; set; }
         public string ItemIdentifier { get; set; }
         public string ItemName { get; set; }

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -8,12 +9,13 @@ namespace B2BAdmin.Models
     /// Client debts imported from the external accounting system.
     /// </summary>
     [Table("Calculus_ZaduzenjeKomitenata")]
+    [PrimaryKey(nameof(CientID), nameof(DocumentNumber))]
     public class Calculus_ZaduzenjeKomitenata
     {
         /// <summary>
-        /// Key column. The property name must match the column as spelled.
+        /// The key is the client with the document number. The property name must match the
+        /// column as spelled.
         /// </summary>
-        [Key]
         public string CientID { get; set; }
         public string ClientName { get; set; }
         public string DocumentNumber { get; set; }

@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -5,13 +6,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace B2BAdmin.Models
 {
     [Table("InFormo_KomitentCene")]
+    [PrimaryKey(nameof(KomSifra), nameof(RobaSifra))]
     public partial class InFormo_KomitentCene
     {
         /// <summary>
-        /// KomSifra alone is the key although a row also carries RobaSifra, so rows for the same
-        /// KomSifra share one key.
+        /// KomSifra with RobaSifra is the key, so a client has one row per item.
         /// </summary>
-        [Key]
         public string KomSifra { get; set; }
 
         public string RobaSifra { get; set; }

@@ -1,16 +1,16 @@
+using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace B2BAdmin.Models
 {
     [Table("InFormo_RobaStanje")]
+    [PrimaryKey(nameof(LokacijaSifra), nameof(RobaSifra))]
     public partial class InFormo_RobaStanje
     {
         /// <summary>
-        /// Only LokacijaSifra is the key, so rows for different RobaSifra at one location share a
-        /// key.
+        /// LokacijaSifra with RobaSifra is the key, so a location has one row per item.
         /// </summary>
-        [Key]
         public string LokacijaSifra { get; set; }
         public string LokacijaNaziv { get; set; }
         public string RobaSifra { get; set; }

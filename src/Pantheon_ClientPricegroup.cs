@@ -1,15 +1,16 @@
+using Microsoft.EntityFrameworkCore;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace B2BAdmin.Models
 {
     [Table("Pantheon_client_pricegroup")]
+    [PrimaryKey(nameof(client_id), nameof(product_id))]
     public partial class Pantheon_ClientPricegroup
     {
         /// <summary>
-        /// client_id alone is the key, so a client's rows for different products share a key.
+        /// client_id with product_id is the key, so a client has one row per product.
         /// </summary>
-        [Key]
         public string client_id { get; set; }
         public string product_id { get; set; }
         public string currency_id { get; set; }

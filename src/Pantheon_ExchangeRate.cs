@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -5,12 +6,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace B2BAdmin.Models
 {
     [Table("Pantheon_exchange_rate")]
+    [PrimaryKey(nameof(date), nameof(currency_id))]
     public partial class Pantheon_ExchangeRate
     {
         /// <summary>
-        /// date alone is the key, so rates for different currencies on one day share a key.
+        /// date with currency_id is the key, so a day has one rate per currency.
         /// </summary>
-        [Key]
         public DateTime? date { get; set; }
         public string currency_id { get; set; }
         /// <summary>

@@ -212,6 +212,58 @@ namespace B2BAdmin.Models.Tests
         }
 
         [Fact]
+        public void ImportedRows_ThatShareTheirFirstKeyColumn_AreStoredAndReadBackApart()
+        {
+            AssertKeptApart(
+                new Calculus_StanjeArtikla { WarehouseIdentifier = "W1", ItemIdentifier = "A", Qty = 1 },
+                new Calculus_StanjeArtikla { WarehouseIdentifier = "W1", ItemIdentifier = "B", Qty = 2 }, r => r.Qty);
+            AssertKeptApart(
+                new Calculus_CenovnikArtUsl { PriceListIdentifier = "VP", ItemIdentifier = "A", Price = 1 },
+                new Calculus_CenovnikArtUsl { PriceListIdentifier = "VP", ItemIdentifier = "B", Price = 2 }, r => r.Price);
+            AssertKeptApart(
+                new Calculus_ZaduzenjeKomitenata { CientID = "K1", DocumentNumber = "1", Debt = 1 },
+                new Calculus_ZaduzenjeKomitenata { CientID = "K1", DocumentNumber = "2", Debt = 2 }, r => r.Debt);
+            AssertKeptApart(
+                new Calculus_GrupeKomitenta { ClientIdentifier = "K1", GroupType = "T1", GroupIdentifier = "G" },
+                new Calculus_GrupeKomitenta { ClientIdentifier = "K1", GroupType = "T2", GroupIdentifier = "G" }, r => r.GroupType);
+            AssertKeptApart(
+                new InFormo_KomitentCene { KomSifra = "K1", RobaSifra = "A", Cena = "1" },
+                new InFormo_KomitentCene { KomSifra = "K1", RobaSifra = "B", Cena = "2" }, r => r.Cena);
+            AssertKeptApart(
+                new InFormo_RobaStanje { LokacijaSifra = "L1", RobaSifra = "A", Kolicina = "1" },
+                new InFormo_RobaStanje { LokacijaSifra = "L1", RobaSifra = "B", Kolicina = "2" }, r => r.Kolicina);
+            AssertKeptApart(
+                new Pantheon_ExchangeRate { date = new DateTime(2026, 1, 2), currency_id = "EUR", exchange_rate = 1 },
+                new Pantheon_ExchangeRate { date = new DateTime(2026, 1, 2), currency_id = "USD", exchange_rate = 2 }, r => r.exchange_rate);
+            AssertKeptApart(
+                new Pantheon_Productstock { warehouse_id = "W1", product_id = "A", stock = 1 },
+                new Pantheon_Productstock { warehouse_id = "W1", product_id = "B", stock = 2 }, r => r.stock);
+            AssertKeptApart(
+                new Pantheon_Atributtes { product_id = "P1", attribute_name = "color", attribute_value = "1" },
+                new Pantheon_Atributtes { product_id = "P1", attribute_name = "size", attribute_value = "2" }, r => r.attribute_value);
+            AssertKeptApart(
+                new Pantheon_ClientPricegroup { client_id = "K1", product_id = "A", price = "1" },
+                new Pantheon_ClientPricegroup { client_id = "K1", product_id = "B", price = "2" }, r => r.price);
+            AssertKeptApart(
+                new Pantheon_ClientRabate { client_id = "K1", category_id = "A", anrebate = 1 },
+                new Pantheon_ClientRabate { client_id = "K1", category_id = "B", anrebate = 2 }, r => r.anrebate);
+        }
+
+        private static void AssertKeptApart<T>(T first, T second, Func<T, object> value) where T : class
+        {
+            using var database = new TestDatabase();
+            using (var db = database.NewContext())
+            {
+                db.AddRange(first, second);
+                db.SaveChanges();
+            }
+            using (var db = database.NewContext())
+            {
+                Assert.Equal(new[] { value(first), value(second) }, db.Set<T>().AsEnumerable().Select(value).OrderBy(v => v));
+            }
+        }
+
+        [Fact]
         public void SqlServerCreateScript_HasTheConfiguredKeysAndNoInventedColumns()
         {
             var options = new DbContextOptionsBuilder<AdminContext>().UseSqlServer("Server=none;Database=none").Options;
