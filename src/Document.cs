@@ -65,11 +65,8 @@ namespace B2BAdmin.Models
         [ForeignKey("create_user_uid")]
         public virtual User CreateUser { get; set; }
 
-        /// <summary>
-        /// This is declared as a public field, not as a property.
-        /// </summary>
         [ForeignKey("ship_address_zip")]
-        public PostOffice PostOffice;
+        public virtual PostOffice PostOffice { get; set; }
 
         public decimal salestax { get; set; }
         public decimal payments { get; set; }

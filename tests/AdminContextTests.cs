@@ -71,6 +71,7 @@ namespace B2BAdmin.Models.Tests
                 db.Add(new Document
                 {
                     uid = documentUid, client_uid = clientUid, document_client_uid = clientUid, type = 1, document_state = 2,
+                    PostOffice = new PostOffice { zip = "21000", name = "Split" },
                     Currency = new Currency { uid = Guid.NewGuid(), client_uid = clientUid, iso = "EUR" },
                     DocumentItems = new List<DocumentItem>
                     {
@@ -86,7 +87,10 @@ namespace B2BAdmin.Models.Tests
                 var document = db.Set<Document>()
                     .Include(d => d.DocumentDocumentState).ThenInclude(s => s.DocumentState)
                     .Include(d => d.DocumentItems)
+                    .Include(d => d.PostOffice)
                     .Single();
+                Assert.Equal("21000", document.ship_address_zip);
+                Assert.Equal("Split", document.PostOffice.name);
                 Assert.Equal(2, document.DocumentDocumentState.document_state);
                 Assert.Equal("Ordered", document.DocumentDocumentState.DocumentState.name);
                 Assert.Equal(new[] { "Book", "Shipping" }, document.DocumentItems.OrderBy(i => i.line_number).Select(i => i.name));
