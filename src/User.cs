@@ -41,6 +41,13 @@ namespace B2BAdmin.Models
         public bool isDriver { get; set; }
 
         /// <summary>
+        /// password and external_uid (the SIIPFXPassword column) are read from JSON but never
+        /// written to it.
+        /// </summary>
+        public bool ShouldSerializepassword() => false;
+        public bool ShouldSerializeexternal_uid() => false;
+
+        /// <summary>
         /// ClientUsers and Documents are excluded from JSON output, but Notifications is not and
         /// will serialize with the user.
         /// </summary>

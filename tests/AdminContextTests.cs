@@ -165,7 +165,7 @@ namespace B2BAdmin.Models.Tests
                 db.Add(new User { uid = Guid.NewGuid(), Name = "Other" });
                 db.Add(new User
                 {
-                    uid = userUid, Name = "Ana",
+                    uid = userUid, Name = "Ana", password = "secret", external_uid = "outside",
                     Notifications = new List<Notification>
                     {
                         new Notification { uid = notificationUid, message = "Shipped", subject = "Order" },
@@ -179,6 +179,12 @@ namespace B2BAdmin.Models.Tests
                 var user = db.Set<User>().Include(u => u.Notifications).Single(u => u.uid == userUid);
                 var notification = Assert.Single(user.Notifications);
                 Assert.Equal(userUid, notification.user_uid);
+
+                var json = JsonConvert.SerializeObject(user);
+                Assert.Contains("Shipped", json);
+                Assert.DoesNotContain("secret", json);
+                Assert.DoesNotContain("outside", json);
+                Assert.Equal("secret", JsonConvert.DeserializeObject<User>("{\"password\":\"secret\"}").password);
             }
 
             var liveOptions = new DbContextOptionsBuilder<NotificationLiveContext>().UseSqlite(database.Connection).Options;
