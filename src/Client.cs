@@ -85,7 +85,7 @@ namespace B2BAdmin.Models
                 {
                     // The billing address is the first direction whose dirrection_type is the
                     // string "0".
-                    var bill_direction = ClientDirections.Where(ex => ex.dirrection_type == "0").FirstOrDefault();
+                    var bill_direction = ClientDirections.Where(direction => direction.dirrection_type == "0").FirstOrDefault();
                     if (bill_direction != null)
                     {
                         // Street and number joined by one space, for example "Main 5".

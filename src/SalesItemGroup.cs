@@ -49,12 +49,12 @@ namespace B2BAdmin.Models
             get
             {
                 String path = this.name;
-                SalesItemGroup tmp = this.ParentSalesItemGroup;
+                SalesItemGroup parent = this.ParentSalesItemGroup;
                 // A cycle in parent links would make this loop never end.
-                while (tmp != null)
+                while (parent != null)
                 {
-                    path = tmp.name + " / " + path;
-                    tmp = tmp.ParentSalesItemGroup;
+                    path = parent.name + " / " + path;
+                    parent = parent.ParentSalesItemGroup;
                 }
                 return path;
             }
