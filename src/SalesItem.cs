@@ -59,7 +59,7 @@ namespace B2BAdmin.Models
         /// </summary>
         public override bool Equals(object obj)
         {
-            return obj is SalesItem && this.uid == ((SalesItem)obj).uid;
+            return obj is SalesItem other && this.uid == other.uid;
         }
 
         /// <summary>
